@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayerMovement : MonoBehaviour
+{
+    public int currentPlayer = 1;
+
+    public int GetCurrentPlayer()
+    {
+        return currentPlayer;
+    }
+}
