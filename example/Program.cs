@@ -6,7 +6,7 @@ var panel = new GameObject();
 panel.AddComponent<RectTransform>().screenRect = new(0, 0, 200, 100);
 panel.AddComponent<DisappearingPanel>();
 var block = new GameObject();
-block.AddComponent<Rigidbody2D>();
+var body = block.AddComponent<Rigidbody2D>();
 block.AddComponent<MovableObject>();
 GameObject[] scene = { panel, block };
 foreach (var item in scene) item.SendMessage("Start");
@@ -15,8 +15,18 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
     var words = line.Split();
-    Input.mouseButtonDown = int.Parse(words[1]);
-    Input.mousePosition = new(float.Parse(words[2]), float.Parse(words[3]));
+    var click = words[0] == "click";
+    Input.mouseButtonDown = click ? int.Parse(words[1]) : null;
+    if (click)
+    {
+        Input.mousePosition = new(float.Parse(words[2]), float.Parse(words[3]));
+    }
+    else
+    {
+        var other = new GameObject { tag = words[1] };
+        if (words.Length > 2) other.AddComponent<PlayerMovement>().currentPlayer = int.Parse(words[2]);
+        block.SendMessage(words[0] == "enter" ? "OnTriggerEnter2D" : "OnTriggerExit2D", other.AddComponent<Collider2D>());
+    }
     foreach (var item in scene) if (item.activeSelf) item.SendMessage("Update");
-    Console.WriteLine($"panel shown: {panel.activeSelf}");
+    Console.WriteLine(click ? $"panel shown: {panel.activeSelf}" : $"block gravityScale: {body.gravityScale}, mass: {body.mass}");
 }
